@@ -42,12 +42,10 @@ public class main : MonoBehaviour {
             }
             break;
         case 2:
-            // Down and up use the same step and duration, so vpos returns near 0 but can drift by
-            // a few steps each cycle.
             vpos -= 100;
             RC.offsetMin = new Vector2(omin.x, omin.y-vpos);
             RC.offsetMax = new Vector2(omax.x, omax.y-vpos);
-            if (Environment.TickCount - thetime > 5000) {
+            if (vpos <= 0) {
                 thetime = Environment.TickCount;
                 phase = 0;
             }
