@@ -16,7 +16,8 @@ public class main : MonoBehaviour {
     }
  
     void Update() {
-        hour.text = DateTime.Now.Hour.ToString() + ":" + DateTime.Now.Minute.ToString("D2") + ":" + DateTime.Now.Second.ToString("D2");
+        var now = DateTime.Now;
+        hour.text = now.Hour.ToString() + ":" + now.Minute.ToString("D2") + ":" + now.Second.ToString("D2");
     }
     /// <summary>
     /// Slide depends on tick count, not time: each FixedUpdate moves the panel 100 units, so at the
