@@ -12,7 +12,7 @@ public class main : MonoBehaviour {
         omin = new Vector2(RC.offsetMin.x, RC.offsetMin.y);
         thetime = Environment.TickCount;
         Screen.SetResolution(2160, 3840, true);
-        Screen.sleepTimeout = -1;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
     }
  
     void Update() {

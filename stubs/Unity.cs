@@ -13,6 +13,9 @@ namespace UnityEngine {
             this.y = y;
         }
     }
+    public static class SleepTimeout {
+        public const int NeverSleep = -1;
+    }
     public class RectTransform {
         public Vector2 offsetMin, offsetMax;
     }
